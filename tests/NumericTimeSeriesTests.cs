@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Data;
 using Infragistics.UltraChart.Data.Series;
 using Infragistics.UltraChart.Resources.Appearance;
