@@ -54,7 +54,7 @@ namespace ChartSeries.Tests
 		}
 
 		/// <summary>
-		/// A copy has its own copies of the points and paint elements, and the same settings.
+		/// A copy has its own copies of the points, paint elements and binding, and the same settings.
 		/// </summary>
 		[Fact]
 		public void CloneCopiesPointsAndPaintElements()
@@ -72,7 +72,9 @@ namespace ChartSeries.Tests
 			Assert.Equal( "k", copy.Key );
 			Assert.Equal( "Sales", copy.Label );
 			Assert.False( copy.Visible );
-			Assert.Same( series.Data, copy.Data );
+			Assert.Equal( "Value", copy.Data.ValueColumn );
+			copy.Data.ValueColumn = "Label";
+			Assert.Equal( "Value", series.Data.ValueColumn );
 			Assert.NotSame( series.PEs, copy.PEs );
 			Assert.Same( pe, ( (IList)copy.PEs )[0] );
 			Assert.Equal( 3, copy.ProvidePoints().Count );

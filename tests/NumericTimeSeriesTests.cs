@@ -51,7 +51,7 @@ namespace ChartSeries.Tests
 		}
 
 		/// <summary>
-		/// A copy has its own copies of the points, and the same settings.
+		/// A copy has its own copies of the points and binding, and the same settings.
 		/// </summary>
 		[Fact]
 		public void CloneCopiesPoints()
@@ -64,7 +64,9 @@ namespace ChartSeries.Tests
 
 			Assert.Equal( "k", copy.Key );
 			Assert.True( copy.Visible );
-			Assert.Same( series.Data, copy.Data );
+			Assert.Equal( "Value", copy.Data.ValueColumn );
+			copy.Data.ValueColumn = "Label";
+			Assert.Equal( "Value", series.Data.ValueColumn );
 			Assert.NotSame( series.PEs, copy.PEs );
 			Assert.Equal( 3, copy.ProvidePoints().Count );
 			Assert.NotSame( Point( series, 2 ), Point( copy, 2 ) );

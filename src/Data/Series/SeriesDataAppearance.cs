@@ -55,5 +55,16 @@ namespace Infragistics.UltraChart.Data.Series
 			}
 		}
 		#endregion LabelColumn
+
+		#region Clone
+		/// <summary>
+		/// Creates a copy of the appearance, bound to the same data source and columns.
+		/// </summary>
+		/// <returns>The copy.</returns>
+		public SeriesDataAppearance Clone()
+		{
+			return (SeriesDataAppearance)this.MemberwiseClone();
+		}
+		#endregion Clone
 	}
 }

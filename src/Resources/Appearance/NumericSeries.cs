@@ -174,9 +174,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		public NumericSeries Clone( )
 		{
 			NumericSeries newSeries = new NumericSeries( this.ChartComponent );
-			// The appearance is shared by reference, not copied, so changing the clone's binding
-			// columns also changes this series.
-			newSeries.Data = this.Data;
+			// The appearance is copied, so changing the clone's binding columns does not change
+			// this series.
+			newSeries.Data = this.Data == null ? null : (NumericSeriesDataAppearance)this.Data.Clone( );
 			newSeries.Key = Key;
 			newSeries.Label = Label;
 			newSeries.Visible = Visible;

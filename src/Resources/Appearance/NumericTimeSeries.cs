@@ -167,9 +167,9 @@ namespace Infragistics.UltraChart.Resources.Appearance
 		public NumericTimeSeries Clone( )
 		{
 			NumericTimeSeries newSeries = new NumericTimeSeries( this.ChartComponent );
-			// The appearance object is shared between the original and the clone, so any rebinding
-			// through either one affects both.
-			newSeries.Data = this.Data;
+			// The appearance object is copied, so rebinding through either series does not affect
+			// the other.
+			newSeries.Data = this.Data == null ? null : (NumericTimeSeriesDataAppearance)this.Data.Clone( );
 			newSeries.Key = Key;
 			newSeries.Label = Label;
 			newSeries.Visible = Visible;
