@@ -12,7 +12,7 @@ namespace ChartSeries.Tests
 	/// </summary>
 	public class DataAppearanceTests
 	{
-		#region Jobs
+		#region Appearance Columns
 		/// <summary>
 		/// A series set up through its appearance, as the designer does, binds by its columns.
 		/// </summary>
@@ -59,6 +59,6 @@ namespace ChartSeries.Tests
 				Assert.False( (bool)shouldSerialize.Invoke( appearance, null ) );
 			}
 		}
-		#endregion Jobs
+		#endregion Appearance Columns
 	}
 }

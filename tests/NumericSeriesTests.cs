@@ -19,7 +19,7 @@ namespace ChartSeries.Tests
 		}
 		#endregion Helpers
 
-		#region Jobs
+		#region Points, Binding and Copies
 		/// <summary>
 		/// The points added by hand are what the series hands the chart.
 		/// </summary>
@@ -82,7 +82,7 @@ namespace ChartSeries.Tests
 			Assert.Equal( 1.5, Point( copy, 0 ).Value );
 			Assert.True( Point( copy, 1 ).Empty );
 		}
-		#endregion Jobs
+		#endregion Points, Binding and Copies
 
 		#region Binding Rules
 		/// <summary>

@@ -18,7 +18,7 @@ namespace ChartSeries.Tests
 		}
 		#endregion Helpers
 
-		#region Jobs
+		#region Points, Binding and Copies
 		/// <summary>
 		/// The points added by hand are what the series hands the chart.
 		/// </summary>
@@ -72,7 +72,7 @@ namespace ChartSeries.Tests
 			Assert.NotSame( Point( series, 2 ), Point( copy, 2 ) );
 			Assert.Equal( new DateTime( 2026, 3, 1 ), Point( copy, 2 ).TimeValue );
 		}
-		#endregion Jobs
+		#endregion Points, Binding and Copies
 
 		#region Binding Rules
 		/// <summary>
